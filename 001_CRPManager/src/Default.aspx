@@ -1,0 +1,1 @@
+<%@ Page Inherits="CRPManager._Default" %>
