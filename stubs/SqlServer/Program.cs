@@ -21,7 +21,8 @@ while (true)
 
 class TdsSession
 {
-    static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 }; // SQL_Latin1_General_CP1_CI_AS
+    public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 }; // SQL_Latin1_General_CP1_CI_AS
+    static readonly byte[] Version = { 10, 50, 0x06, 0x40 }; // 10.50.1600: LINQ to SQL speaks SQL Server 2008 to it
     static readonly Encoding Varchar = Encoding.GetEncoding(1252);
     const byte Prelogin = 0x12, Login7 = 0x10, SqlBatch = 0x01, Rpc = 0x03, TransactionManager = 0x0E, Reply = 0x04;
     const byte Done = 0xFD, DoneProc = 0xFE, DoneInProc = 0xFF;
@@ -43,7 +44,7 @@ class TdsSession
             {
                 if (type == Prelogin) Send(PreloginReply());
                 else if (type == Login7) { if (!Login(p)) break; }
-                else if (type == SqlBatch) Execute(Encoding.Unicode.GetString(p, BitConverter.ToInt32(p, 0), p.Length - BitConverter.ToInt32(p, 0)), new List<MySqlParameter>(), false);
+                else if (type == SqlBatch) Execute(Encoding.Unicode.GetString(p[BitConverter.ToInt32(p, 0)..]), new List<MySqlParameter>(), false);
                 else if (type == Rpc) ExecuteSql(p);
                 else if (type == TransactionManager) Transaction(BitConverter.ToUInt16(p, BitConverter.ToInt32(p, 0)));
                 else throw new NotSupportedException($"TDS message type 0x{type:X2}");
@@ -100,7 +101,9 @@ class TdsSession
             w.Bytes((byte)i, (byte)(offset >> 8), (byte)offset, 0, sizes[i]);
             offset += sizes[i];
         }
-        w.Bytes(0xFF, 10, 50, 0x06, 0x40, 0, 0, 2, 0, 0, 0, 0, 0, 0);
+        w.Bytes(0xFF);
+        w.Bytes(Version);
+        w.Bytes(0, 0, 2, 0, 0, 0, 0, 0, 0);
         return w.ToArray();
     }
 
@@ -142,7 +145,7 @@ class TdsSession
         w.UInt16((ushort)(10 + name.Length));
         w.Bytes(1, 0x74, 0, 0, 4, (byte)(name.Length / 2));
         w.Bytes(name);
-        w.Bytes(10, 50, 0x06, 0x40); // version 10.50.1600: LINQ to SQL speaks SQL Server 2008 to it
+        w.Bytes(Version);
         w.Done(Done, 0, 0);
         Send(w.ToArray());
         _packetSize = int.Parse(packetSize);
@@ -330,7 +333,7 @@ class Writer
                 case 'i': Bytes(0x26, 4); break;
                 case 'm': Bytes(0x6A, 17, 38, (byte)(c.NumericScale ?? 0)); break;
                 case 'd': Bytes(0x6F, 8); break;
-                default: Bytes(0xE7, 0x40, 0x1F, 0x09, 0x04, 0xD0, 0x00, 0x34); break; // nvarchar(4000)
+                default: Bytes(0xE7, 0x40, 0x1F); Bytes(TdsSession.Collation); break; // nvarchar(4000)
             }
             Bytes(BVarChar(c.ColumnName));
         }
