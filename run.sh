@@ -61,7 +61,7 @@ case "${1:-}" in
     wait
     ;;
   example)
-    dotnet build 002_CRPManagerModelsDatabase/example
+    dotnet build
     database
     mono 002_CRPManagerModelsDatabase/example/bin/Debug/net48/Example.exe
     ;;
