@@ -41,6 +41,7 @@ database() {
 web() {
   fastcgi-mono-server4 /applications=/:"$PWD/001_CRPManager/src" /socket=tcp:127.0.0.1:"$FASTCGI_PORT" >"$RUN/fastcgi.log" 2>&1 &
   started+=($!)
+  wait_for "$FASTCGI_PORT" "fastcgi-mono-server4"
   sed -e "s/@PORT@/$WEB_PORT/" -e "s/@FASTCGI_PORT@/$FASTCGI_PORT/" 001_CRPManager/nginx.conf >"$RUN/nginx.conf"
   nginx -c "$RUN/nginx.conf" -p "$RUN"
   wait_for "$WEB_PORT" "nginx"
