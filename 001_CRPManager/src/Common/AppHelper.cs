@@ -41,7 +41,7 @@ public static class AppHelper
             }
 
             public static string AppPath() {
-            	return HttpContext.Current.Request.Url.AbsoluteUri.Replace(HttpContext.Current.Request.Url.LocalPath, "");
+            	return HttpContext.Current.Request.Url.GetLeftPart(UriPartial.Authority);
         		}
 
             public static string ThumbnailUrl(string fileName)
