@@ -29,8 +29,8 @@ database() {
     service mariadb start >/dev/null
     stop_mariadb=1
   fi
-  mariadb -e "USE Test" 2>/dev/null || mariadb < 001_CRPManager/src/Models/Database/Test.sql
-  mariadb -e "USE CRPManager" 2>/dev/null || mariadb < 002_CRPManagerModelsDatabase/src/CRPManager.sql
+  mariadb -e "USE Test" 2>/dev/null || mariadb < CRPManager/Models/Database/Test.sql
+  mariadb -e "USE CRPManager" 2>/dev/null || mariadb < CRPManager.Models.Database/CRPManager.sql
   mariadb -e "CREATE USER IF NOT EXISTS crp@localhost IDENTIFIED BY 'crp';
     GRANT ALL ON Test.* TO crp@localhost; GRANT ALL ON CRPManager.* TO crp@localhost;"
   dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll >"$RUN/sqlserver.log" 2>&1 &
@@ -39,10 +39,10 @@ database() {
 }
 
 web() {
-  fastcgi-mono-server4 /applications=/:"$PWD/001_CRPManager/src" /socket=tcp:127.0.0.1:"$FASTCGI_PORT" >"$RUN/fastcgi.log" 2>&1 &
+  fastcgi-mono-server4 /applications=/:"$PWD/CRPManager" /socket=tcp:127.0.0.1:"$FASTCGI_PORT" >"$RUN/fastcgi.log" 2>&1 &
   started+=($!)
   wait_for "$FASTCGI_PORT" "fastcgi-mono-server4"
-  sed -e "s/@PORT@/$WEB_PORT/" -e "s/@FASTCGI_PORT@/$FASTCGI_PORT/" 001_CRPManager/nginx.conf >"$RUN/nginx.conf"
+  sed -e "s/@PORT@/$WEB_PORT/" -e "s/@FASTCGI_PORT@/$FASTCGI_PORT/" nginx.conf >"$RUN/nginx.conf"
   nginx -c "$RUN/nginx.conf" -p "$RUN"
   wait_for "$WEB_PORT" "nginx"
 }
@@ -64,7 +64,7 @@ case "${1:-}" in
   example)
     dotnet build
     database
-    mono 002_CRPManagerModelsDatabase/example/bin/Debug/net48/Example.exe
+    mono example/bin/Debug/net48/Example.exe
     ;;
   *)
     echo "usage: $0 test|start|example" >&2; exit 2 ;;
